@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using Random = UnityEngine.Random;
+
+public class ShowIntersitial : MonoBehaviour
+{
+    public string InterstitialUnityId;
+    public Text mLoadingText;
+    public Image mLoadingImage;
+    public Image mLoadingImageGame;
+
+    public ShowIntersitial()
+    {
+    }
+
+    private void Awake()
+    {
+        // Loads whichever level LoadLevel.levelIndex holds as soon as this object wakes.
+        Application.LoadLevel(LoadLevel.levelIndex);
+    }
+}
