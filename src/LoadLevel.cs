@@ -1,0 +1,4 @@
+public class LoadLevel
+{
+    public static int levelIndex;
+}
