@@ -7,10 +7,10 @@ public class ColorChanger : MonoBehaviour
     private float duration = 1.5f;
     void Update()
     {
-        ColorChangerr();
+        ChangeColor();
     }
 
-    private void ColorChangerr()
+    private void ChangeColor()
     {
         if (t == 0)
         {
