@@ -66,7 +66,3 @@ public static class Application
 {
     public static void LoadLevel(int index) => Console.WriteLine($"LoadLevel {index}");
 }
-
-public class Random
-{
-}
