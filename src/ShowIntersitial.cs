@@ -9,10 +9,6 @@ public class ShowIntersitial : MonoBehaviour
     public Image mLoadingImage;
     public Image mLoadingImageGame;
 
-    public ShowIntersitial()
-    {
-    }
-
     private void Awake()
     {
         // Loads whichever level LoadLevel.levelIndex holds as soon as this object wakes.
